@@ -819,7 +819,12 @@ namespace CNV_VW1
 
         private void labCalDay_MouseEnter(object sender, EventArgs e)
         {
-            // Leaves a border on only the cell under the pointer.
+            // Leaves a border on only the cell under the pointer. A cell that has it already is left
+            // alone: under Mono a new BorderStyle makes a new window, which raises MouseEnter again.
+            if (((Label) sender).BorderStyle == BorderStyle.FixedSingle)
+            {
+                return;
+            }
             this.MouseEnterClear();
             ((Label) sender).BorderStyle = BorderStyle.FixedSingle;
         }

@@ -29,7 +29,8 @@ namespace CNV_VW1
             foreach (string str in ConfigClass.Files)
             {
                 // DataSettingControl.DataListGet と同じく、ファイル名の先頭6文字を yyMMdd として読む
-                string buf = Path.GetFileNameWithoutExtension(str).Substring(0, 6);
+                string name = Path.GetFileNameWithoutExtension(str);
+                string buf = name.Substring(0, Math.Min(6, name.Length));
 
                 DateTime resultDate;
                 if (DateTime.TryParseExact(buf, "yyMMdd", null, DateTimeStyles.None, out resultDate)

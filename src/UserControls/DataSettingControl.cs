@@ -151,7 +151,8 @@ namespace CNV_VW1.UserControls
             {
                 // The first six characters of the name are read as yyMMdd, e.g. a name starting
                 // 240315 gives 15 March; names that do not parse are skipped.
-                string buf = Path.GetFileNameWithoutExtension(str).Substring(0, 6);
+                string name = Path.GetFileNameWithoutExtension(str);
+                string buf = name.Substring(0, Math.Min(6, name.Length));
 
                 DateTime resultDate;
                 if (DateTime.TryParseExact(buf, "yyMMdd", null, DateTimeStyles.None,
@@ -226,14 +227,17 @@ namespace CNV_VW1.UserControls
             }
             else
             {
-                // Done while the option is unchecked, so the ValueChanged handlers reset both
-                // labels to dashes.
                 _stDateTimePk.Value = DateTime.Today;
                 _edDateTimePk.Value = DateTime.Today;
 
                 labStDate.Enabled = false;
                 labEdDate.Enabled = false;
             }
+
+            // ValueChanged does not fire when a picker already holds the value set above, so the
+            // labels are refreshed here: dates for 指定, dashes for 全て.
+            _stDateTimePk_ValueChanged(sender, e);
+            _edDateTimePk_ValueChanged(sender, e);
         }
 
         private void _stDateTimePk_ValueChanged(object sender, EventArgs e)

@@ -68,6 +68,24 @@ namespace CNV_VW1.Tests
         }
 
         [Fact]
+        public void OnlyTheDayUnderThePointerHasABorderAndEnteringItAgainKeepsItsWindow()
+        {
+            using (CalendarForm cf = Open(new DateTimePicker()))
+            {
+                Ui.Call(cf, "labCalDay_MouseEnter", MarchDay(cf, 1));
+                Ui.Call(cf, "labCalDay_MouseEnter", MarchDay(cf, 2));
+                Assert.Equal(BorderStyle.None, MarchDay(cf, 1).BorderStyle);
+                Assert.Equal(BorderStyle.FixedSingle, MarchDay(cf, 2).BorderStyle);
+
+                // Under Mono a new BorderStyle makes a new window, whose enter event would run the
+                // handler again for ever.
+                IntPtr handle = MarchDay(cf, 2).Handle;
+                Ui.Call(cf, "labCalDay_MouseEnter", MarchDay(cf, 2));
+                Assert.Equal(handle, MarchDay(cf, 2).Handle);
+            }
+        }
+
+        [Fact]
         public void MonthButtonsMoveTheGridAndTodaySetsToday()
         {
             DateTimePicker picker = new DateTimePicker();

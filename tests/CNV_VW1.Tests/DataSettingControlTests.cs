@@ -12,7 +12,7 @@ namespace CNV_VW1.Tests
         [Fact]
         public void ChoosingAPeriodFillsTheLabelsAndChecksTheirOrder()
         {
-            ConfigClass.Files = new List<string> { "/logs/240315.log", "/logs/240301.log", "/logs/240315b.log" };
+            ConfigClass.Files = new List<string> { "/logs/240315.log", "/logs/240301.log", "/logs/240315b.log", "/logs/a.log" };
 
             using (Form form = new Form())
             {
@@ -30,6 +30,8 @@ namespace CNV_VW1.Tests
                 Ui.Field<DateTimePicker>(ctl, "_edDateTimePk").Value = new DateTime(2024, 2, 29);
                 Assert.False(ctl.DateArea);
 
+                // As 今日 does: the picker then already holds the day that 全て puts in it.
+                Ui.Field<DateTimePicker>(ctl, "_stDateTimePk").Value = DateTime.Today;
                 Ui.Field<RadioButton>(ctl, "rdbDate1").Checked = true;
                 Assert.Equal("---------------", stDate.Text);
                 Assert.Equal("---------------", edDate.Text);

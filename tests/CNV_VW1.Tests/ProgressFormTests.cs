@@ -79,6 +79,7 @@ namespace CNV_VW1.Tests
         public void OnlyLogsWhoseNameDayIsInThePeriodAreConverted()
         {
             ConfigClass.Files.Add(Log("notaday.log", "VW1", "1 2"));
+            ConfigClass.Files.Add(Log("a.log", "VW1", "1 2"));
 
             // The picker values carry no time of day; both ends of the period are included.
             Assert.Equal(DialogResult.OK, Convert(new DateTime(2024, 3, 16), new DateTime(2024, 3, 16), 1));
