@@ -10,6 +10,7 @@ namespace CNV_VW1
     {
         private DateTime _activDate;
         private List<DateTime> _dataListDays;
+        private Image _calendarMarking = Properties.Resources.calendarMarking;
         private DateTimePicker _dateControl;
         private IContainer components = null;
         private Panel panel1;
@@ -158,6 +159,10 @@ namespace CNV_VW1
             if ((disposing && (this.components != null)))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this._calendarMarking.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -868,7 +873,7 @@ namespace CNV_VW1
                     // midnight gets no icon.
                     if ((this._dataListDays != null) && this._dataListDays.Contains(day))
                     {
-                        ((Label) control).Image = Properties.Resources.calendarMarking;
+                        ((Label) control).Image = this._calendarMarking;
                     }
                     control = null;
                 }
