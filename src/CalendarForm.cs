@@ -105,7 +105,7 @@ namespace CNV_VW1
 
         private void btnNowDay_Click(object sender, EventArgs e)
         {
-            base.SendToBack();
+            this.SendToBack();
             if (this._dateControl != null)
             {
                 DateTime today = DateTime.Today;
@@ -123,25 +123,23 @@ namespace CNV_VW1
                 }
                 this._dateControl = null;
             }
-            base.Close();
+            this.Close();
         }
 
         /// <summary>
-        /// Resets all 42 cells (0x2b is exclusive); a name with no matching label is skipped.
+        /// Resets all 42 cells; a name with no matching label is skipped.
         /// </summary>
         private void CalendarClear()
         {
-            Control control = null;
-            for (int i = 1; i < 0x2b; i++)
+            for (int i = 1; i <= 42; i++)
             {
-                control = this.panel1.Controls["labCalDay" + i.ToString()];
-                if (control != null)
+                Label label = (Label) this.panel1.Controls["labCalDay" + i.ToString()];
+                if (label != null)
                 {
-                    ((Label) control).Text = "";
-                    ((Label) control).Enabled = false;
-                    ((Label) control).Image = null;
-                    ((Label) control).BorderStyle = BorderStyle.None;
-                    control = null;
+                    label.Text = "";
+                    label.Enabled = false;
+                    label.Image = null;
+                    label.BorderStyle = BorderStyle.None;
                 }
             }
         }
@@ -151,12 +149,12 @@ namespace CNV_VW1
         /// </summary>
         private void CalendarForm_Deactivate(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         protected override void Dispose(bool disposing)
         {
-            if ((disposing && (this.components != null)))
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }
@@ -796,30 +794,30 @@ namespace CNV_VW1
         /// </summary>
         private void labCalDay_Click(object sender, EventArgs e)
         {
-            int num = int.Parse(((Label) sender).Text);
-            base.SendToBack();
+            int day = int.Parse(((Label) sender).Text);
+            this.SendToBack();
             if (this._dateControl != null)
             {
-                DateTime time = new DateTime(this._activDate.Year, this._activDate.Month, num);
+                DateTime date = new DateTime(this._activDate.Year, this._activDate.Month, day);
                 // The date is clamped to the field's MinDate and MaxDate, because DateTimePicker
                 // throws when Value is set outside them.
-                if (this._dateControl.MinDate > time)
+                if (this._dateControl.MinDate > date)
                 {
                     this._dateControl.Value = this._dateControl.MinDate;
                 }
-                else if (this._dateControl.MaxDate < time)
+                else if (this._dateControl.MaxDate < date)
                 {
                     this._dateControl.Value = this._dateControl.MaxDate;
                 }
                 else
                 {
-                    this._dateControl.Value = time;
+                    this._dateControl.Value = date;
                 }
                 // After this, nothing else in the form writes to the field, even if another
                 // handler runs before it closes.
                 this._dateControl = null;
             }
-            base.Close();
+            this.Close();
         }
 
         private void labCalDay_MouseEnter(object sender, EventArgs e)
@@ -836,14 +834,12 @@ namespace CNV_VW1
 
         private void MouseEnterClear()
         {
-            Control control = null;
-            for (int i = 1; i < 0x2b; i++)
+            for (int i = 1; i <= 42; i++)
             {
-                control = this.panel1.Controls["labCalDay" + i.ToString()];
-                if (control != null)
+                Label label = (Label) this.panel1.Controls["labCalDay" + i.ToString()];
+                if (label != null)
                 {
-                    ((Label) control).BorderStyle = BorderStyle.None;
-                    control = null;
+                    label.BorderStyle = BorderStyle.None;
                 }
             }
         }
@@ -861,24 +857,22 @@ namespace CNV_VW1
             int cell = ((int) day.DayOfWeek) + 1;
             int month = day.Month;
             this.labCalTitle.Text = day.ToString("y");
-            Control control = null;
             while (day.Month == month)
             {
-                control = this.panel1.Controls["labCalDay" + cell.ToString()];
-                if (control != null)
+                Label label = (Label) this.panel1.Controls["labCalDay" + cell.ToString()];
+                if (label != null)
                 {
-                    ((Label) control).Text = day.Day.ToString();
-                    ((Label) control).Enabled = true;
+                    label.Text = day.Day.ToString();
+                    label.Enabled = true;
                     // Dates are matched exactly, so a listed entry with a time of day other than
                     // midnight gets no icon.
                     if ((this._dataListDays != null) && this._dataListDays.Contains(day))
                     {
-                        ((Label) control).Image = this._calendarMarking;
+                        label.Image = this._calendarMarking;
                     }
-                    control = null;
                 }
                 cell++;
-                day = day.AddDays(1.0);
+                day = day.AddDays(1);
             }
         }
 
