@@ -22,12 +22,10 @@ namespace CNV_VW1
 
         /// <summary>
         /// 何画面目か
+        /// 0 until Shown runs, 1 for folder selection, 2 for conversion settings.
         /// </summary>
         Byte _phaceNum;
 
-        /// <summary>
-        /// Screen number: 0 until Shown runs, 1 for folder selection, 2 for conversion settings.
-        /// </summary>
         public MainForm()
         {
             InitializeComponent();
@@ -93,7 +91,7 @@ namespace CNV_VW1
             //共通クラスへNew＆Set
             ConfigClass.MForm = this;
             // Created once before the first screen; DataSettingControl reads it on Load.
-            ConfigClass.Files = new System.Collections.Generic.List<string>();
+            ConfigClass.Files = new List<string>();
 
             //最初の画面表示
             SelectDirView();

@@ -120,7 +120,7 @@ namespace CNV_VW1.UserControls
             using (ProgressForm pf = new ProgressForm())
             {
                 // Any result other than OK is reported as data not belonging to VW1.
-                if(pf.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if(pf.ShowDialog() == DialogResult.OK)
                 {
                     MessageBox.Show("完了しました。", "データ変換",
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
